@@ -1,0 +1,13 @@
+namespace Employee.Core
+{
+    /// <summary>
+    /// Only derived types can construct this, because the constructor is protected.
+    /// </summary>
+    public abstract class BaseEntity
+    {
+        protected BaseEntity()
+        {
+
+        }
+    }
+}
